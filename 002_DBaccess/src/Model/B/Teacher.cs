@@ -1,0 +1,7 @@
+namespace Model.B
+{
+    public class Teacher
+    {
+        public int Id { get; set; }
+    }
+}
